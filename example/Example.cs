@@ -1,0 +1,18 @@
+#:project ../src/Game.csproj
+// Plays the engine's part. Arguments: SECONDS FRAMES WINNER
+using System.Globalization;
+using UnityEngine;
+
+var corruption = new CorruptionData();
+var gameEnd = new GameEndData();
+string State() => $"level {corruption.CurrentCorruptionLevel}, stage {corruption.CurrentCorruptionStage}";
+Time.deltaTime = float.Parse(args[0], CultureInfo.InvariantCulture);
+for (int frame = 1; frame <= int.Parse(args[1]); frame++)
+{
+    corruption.AccumulateCorruptionOverTime();
+    Console.WriteLine($"frame {frame}: {State()}");
+}
+gameEnd.winnerPlayer = Enum.Parse<GameEndData.WinnerPlayerType>(args[2]);
+Console.WriteLine($"winner: {gameEnd.winnerPlayer}");
+corruption.ResetCurrentCorruption();
+Console.WriteLine($"after reset: {State()}");

@@ -7,7 +7,8 @@ var corruption = new CorruptionData();
 var gameEnd = new GameEndData();
 string State() => $"level {corruption.CurrentCorruptionLevel}, stage {corruption.CurrentCorruptionStage}";
 Time.deltaTime = float.Parse(args[0], CultureInfo.InvariantCulture);
-for (int frame = 1; frame <= int.Parse(args[1]); frame++)
+int frames = int.Parse(args[1]);
+for (int frame = 1; frame <= frames; frame++)
 {
     corruption.AccumulateCorruptionOverTime();
     Console.WriteLine($"frame {frame}: {State()}");
